@@ -272,7 +272,7 @@ namespace visualWin10
                 // toward a double click.
                 if (e.Button == MouseButtons.Right)
                 {
-                    conEthernet0.Show(new System.Drawing.Point(e.X, e.Y));
+                    conEthernet0.Show(panEthernet0, e.Location);
                 }
                 else
                 {                    

@@ -52,8 +52,8 @@ namespace visualWin10
             txtCmd.Top = lblFore.Top;
             txtCmd.Text = "";
 
-            // This runs before the settings file is read below, so a ping issued here uses the
-            // default ip and preIp, not the values from the file.
+            // This runs before the settings file is read below; only the pings of baidu.com are
+            // run here, and they show baidu's address.
             if (CommVar.tmpString == "ping www.baidu.com" || CommVar.tmpString == "ping baidu.com")
             {
                 SendDosCommand(CommVar.tmpString);
@@ -120,6 +120,8 @@ namespace visualWin10
             // PING命令
             if (cmdStr.IndexOf("ping ") == 0)
             {
+                // The ping works on its own copy of the address, so baidu's stays out of the field.
+                string ip = this.ip;
                 // The check uses > 0 because the text starts with "ping ", so a real target can
                 // only be found after index 0. Any other target produces the unreachable-host
                 // output.
