@@ -53,7 +53,7 @@ namespace visualWin10.Tests
         }
 
         /// <summary>
-        /// Shows the form at a fixed place, as the program would, and counts its closing.
+        /// Shows the form at a fixed place, as the program would, and calls closed when it closes.
         /// </summary>
         public static T Shown<T>(T form, Action closed = null) where T : Form
         {
@@ -87,8 +87,10 @@ namespace visualWin10.Tests
             {
                 timer.Tick += (s, e) =>
                 {
-                    shown = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Modal);
-                    if (shown != null) shown.Close();
+                    T dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Modal);
+                    if (dialog == null) return;
+                    shown = dialog;
+                    dialog.Close();
                 };
                 timer.Start();
                 open();
