@@ -15,10 +15,10 @@ namespace visualWin10
             // Fills the whole separator item first so the strip background never shows around the
             // line.
             Rectangle rc = new Rectangle(Point.Empty, e.Item.Size);
-            e.Graphics.FillRectangle(new SolidBrush(Color.FromArgb(43, 43, 43)), rc);
+            using (SolidBrush brush = new SolidBrush(Color.FromArgb(43, 43, 43))) e.Graphics.FillRectangle(brush, rc);
             // Line starts 30 pixels in, past the image margin, and stops 5 short of the edge;
             // height 8 puts it at y=4.
-            e.Graphics.DrawLine(new Pen(Color.Gray, 1),30, rc.Height / 2, rc.Width-5, rc.Height / 2);
+            using (Pen pen = new Pen(Color.Gray, 1)) e.Graphics.DrawLine(pen,30, rc.Height / 2, rc.Width-5, rc.Height / 2);
         }
     }
 

@@ -284,6 +284,7 @@ namespace visualWin10
                     {
                         FrmNetStatus frmNetStatus = new FrmNetStatus();
                         frmNetStatus.ShowDialog();
+                        frmNetStatus.Dispose();
                     }
                     curTime = curStickSite;
                 }
@@ -312,6 +313,7 @@ namespace visualWin10
             {
                 FrmNetStatus frmNetStatus = new FrmNetStatus();
                 frmNetStatus.ShowDialog();
+                frmNetStatus.Dispose();
             }
 
         }
@@ -323,6 +325,7 @@ namespace visualWin10
         {
             FrmNetStatus frmNetStatus = new FrmNetStatus();
             frmNetStatus.ShowDialog();
+            frmNetStatus.Dispose();
         }
 
         /// <summary>
@@ -333,6 +336,7 @@ namespace visualWin10
         {
             FrmNetAttribute frmNetAttribute = new FrmNetAttribute();
             frmNetAttribute.ShowDialog();
+            frmNetAttribute.Dispose();
         }
 
         

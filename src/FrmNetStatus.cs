@@ -78,6 +78,7 @@ namespace visualWin10
             {
                 FrmNetAttribute frmNetAttribute = new FrmNetAttribute();
                 frmNetAttribute.ShowDialog();
+                frmNetAttribute.Dispose();
             }
         }
 

@@ -120,8 +120,9 @@ namespace visualWin10
             // PING命令
             if (cmdStr.IndexOf("ping ") == 0)
             {
-                // The ping works on its own copy of the address, so baidu's stays out of the field.
+                // The ping works on its own copy of the address, so the target's stays out of the field.
                 string ip = this.ip;
+                string target = Common.StringOper.GetRightStr(cmdStr, "ping ");
                 // The check uses > 0 because the text starts with "ping ", so a real target can
                 // only be found after index 0. Any other target produces the unreachable-host
                 // output.
@@ -136,6 +137,7 @@ namespace visualWin10
                     }
                     else
                     {
+                        ip = target;
                         st.Append("Ping ");
                         st.Append(ip);
                     }
@@ -162,7 +164,7 @@ namespace visualWin10
                 else
                 {
                     st.Append("正在 Ping ");
-                    st.Append(ip);
+                    st.Append(target);
                     st.Append(" 具有32字节的数据:");
                     st.Append(breakStr);
                     st.Append("来自 " + ip + " 的回复: 无法访问目标主机。");
@@ -174,7 +176,7 @@ namespace visualWin10
                     st.Append("请求超时。");
                     st.Append(breakStr);
                     st.Append(breakStr);
-                    st.Append(ip + " 的 Ping 统计信息:");
+                    st.Append(target + " 的 Ping 统计信息:");
                     st.Append(breakStr);
                     st.Append("    数据包: 已发送 = 4, 已接收 = 0, 丢失 = 4 (100% 丢失),");
                 }
