@@ -120,7 +120,8 @@ namespace visualWin10
             // PING命令
             if (cmdStr.IndexOf("ping ") == 0)
             {
-                // The ping works on its own copy of the address, so the target's stays out of the field.
+                // The ping works on its own copy of the address, so baidu's or the target's stays out
+                // of the field.
                 string ip = this.ip;
                 string target = Common.StringOper.GetRightStr(cmdStr, "ping ");
                 // The check uses > 0 because the text starts with "ping ", so a real target can
