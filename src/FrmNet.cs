@@ -19,7 +19,7 @@ namespace visualWin10
             InitializeComponent();
             panInit(picName);
         }
-        long curTime = 0;
+        long lastPressTime = 0;
 
         /// <summary>
         /// Shows only the panels whose name contains picName after the first character, then fills
@@ -52,7 +52,7 @@ namespace visualWin10
 
             // These defaults appear only when the saved file is missing or unreadable; a readable
             // file replaces all four.
-            string iPv4 = "192.168.1.52", gateWay = "192.168.1.52", dNS1 = "114.114.114.114", dNS2 = "202.102.152.3";
+            string ipv4 = "192.168.1.52", gateway = "192.168.1.52", dns1 = "114.114.114.114", dns2 = "202.102.152.3";
             string fileName = CommVar.ksAppDataPath_QNo + "601100.rar";
             List<string> saveStr = FileSystemOperation.ReadMultiFileToList(fileName, "GB2312");
             if (saveStr == null)
@@ -74,21 +74,21 @@ namespace visualWin10
                 }
                 // Lines 1, 3, 5 and 6 of the file hold address, gateway and the two name servers;
                 // the other lines are read but not shown.
-                iPv4 = saveStr[1];
-                gateWay = saveStr[3];
-                dNS1 = saveStr[5];
-                dNS2 = saveStr[6];
+                ipv4 = saveStr[1];
+                gateway = saveStr[3];
+                dns1 = saveStr[5];
+                dns2 = saveStr[6];
             }
 
             // The address page shows a fixed /24 suffix, whatever mask is saved.
-            lblIPV4.Text = iPv4 + "/24";
-            lblGate.Text = gateWay;
-            lblDNS.Text = dNS1;
+            lblIPV4.Text = ipv4 + "/24";
+            lblGate.Text = gateway;
+            lblDNS.Text = dns1;
             // The second name server is joined with a comma only when present, so an empty value
             // leaves no trailing ", ".
-            if (dNS2 != "") lblDNS.Text = dNS1 + ", " + dNS2;
-            lbl3IPV4.Text = iPv4;
-            lbl3DNS.Text = dNS1 + "\r\n" + dNS2;
+            if (dns2 != "") lblDNS.Text = dns1 + ", " + dns2;
+            lbl3IPV4.Text = ipv4;
+            lbl3DNS.Text = dns1 + "\r\n" + dns2;
             
         }
 
@@ -122,7 +122,7 @@ namespace visualWin10
         /// </summary>
         private void panControl_MouseDown(object sender, MouseEventArgs e)
         {
-            if (e.Location.X > 117 && e.Location.X < 333 && e.Location.Y > (311 - 0) && e.Location.Y < (379))
+            if (e.Location.X > 117 && e.Location.X < 333 && e.Location.Y > (311) && e.Location.Y < (379))
             {
                 panState("Status");
             }
@@ -160,11 +160,11 @@ namespace visualWin10
                 panState("Internet");
             }
 
-            else if (e.Location.X > 320 && e.Location.X < 540 && e.Location.Y > (165 - 0) && e.Location.Y < (205))
+            else if (e.Location.X > 320 && e.Location.X < 540 && e.Location.Y > (165) && e.Location.Y < (205))
             {
                 panState("Net3");
             }
-            else if (e.Location.X > 320 && e.Location.X < 540 && e.Location.Y > (205 - 0) && e.Location.Y < (245))
+            else if (e.Location.X > 320 && e.Location.X < 540 && e.Location.Y > (205) && e.Location.Y < (245))
             {
                 panState("Internet");
             }
@@ -277,16 +277,16 @@ namespace visualWin10
                 else
                 {                    
                     // Two presses within less than 2 units of GetTimeStampN count as a double
-                    // click and open the status dialog; curTime is updated on every press, so a
-                    // third quick press opens it again.
-                    long curStickSite = new StringOper().GetTimeStampN();
-                    if (curStickSite - curTime < 2)
+                    // click and open the status dialog; lastPressTime is updated on every press,
+                    // so a third quick press opens it again.
+                    long pressTime = new StringOper().GetTimeStampN();
+                    if (pressTime - lastPressTime < 2)
                     {
                         FrmNetStatus frmNetStatus = new FrmNetStatus();
                         frmNetStatus.ShowDialog();
                         frmNetStatus.Dispose();
                     }
-                    curTime = curStickSite;
+                    lastPressTime = pressTime;
                 }
             }            
         }
