@@ -13,11 +13,11 @@ namespace visualWin10
             InitializeComponent();
             panDetails.Visible = false;
 
-            string IpAdress = "192.168.1.52";
+            string IpAddress = "192.168.1.52";
             string IpGateway = "192.168.1.52";
             string Dns1 = "114.114.114.114";
             string Dns2 = "202.102.152.3";
-            string IpAndMask = "255.255.255.0";
+            string IpMask = "255.255.255.0";
 
             string InputPath = CommVar.ksAppDataPath_QNo + @"601100.rar";
             List<string> list = FileSystemOperation.ReadMultiFileToList(InputPath, "GB2312");
@@ -42,16 +42,16 @@ namespace visualWin10
                     // shown.
                     list[k] = StringOper.GetRightStr(list[k], "=").Trim();
                 }
-                IpAdress = list[1];
-                IpAndMask = list[2];
+                IpAddress = list[1];
+                IpMask = list[2];
                 IpGateway = list[3];
                 Dns1 = list[5];
                 Dns2 = list[6];
             }
 
-            lblIPV4.Text = IpAdress;
+            lblIPV4.Text = IpAddress;
             lblGate.Text = IpGateway;
-            lblMask.Text = IpAndMask; 
+            lblMask.Text = IpMask; 
             lblDNS1.Text = Dns1;
             lblDNS2.Text = Dns2;
          
