@@ -402,8 +402,7 @@ namespace visualWin10
             }
           
             //滚动条定位到最下方
-            Point point = new System.Drawing.Point(0, panel1.Height - panel1.AutoScrollPosition.Y);
-            panel1.AutoScrollPosition = point;
+            panel1.AutoScrollPosition = new Point(0, panel1.Height - panel1.AutoScrollPosition.Y);
         } 
     }
 }
